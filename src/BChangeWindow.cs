@@ -210,12 +210,9 @@ namespace BChange {
 
       // Ein Element weiter unten wieder hineinsetzen
       ListViewItem newItem = new ListViewItem(new string[]{ "", oldItem.SubItems[1].Text, oldItem.SubItems[2].Text }, oldItem.ImageIndex);
-      // Inserting at the old index pushes the old item down one slot; once it is removed, the copy
-      // sits where the old item's lower neighbour was. Example: item at 2 in a list of 4 is copied
-      // to 2, the old item moves to 3, it is removed, and the neighbour that was at 3 is now at 2,
-      // so the copy... ends up swapped only if the neighbour is the one displaced; the shown code
-      // inserts at the same index, so the copy lands at the old position.
-      lsvParam.Items.Insert(oldItem.Index, newItem);
+      // The copy is inserted after the lower neighbour, two slots down; once the old item is
+      // removed, the copy stands where the neighbour was and the neighbour one slot higher.
+      lsvParam.Items.Insert(oldItem.Index + 2, newItem);
 
       // Altes Element entfernen
       oldItem.Remove();
@@ -292,6 +289,7 @@ namespace BChange {
       string path = txtLoadFile.Text.Trim(); if(path != "") { ofdFile.InitialDirectory = Path.GetDirectoryName(path); }
       else {
         path = txtSaveFile.Text.Trim(); if(path != "") { ofdFile.InitialDirectory = Path.GetDirectoryName(path); }
+        else if(Properties.Settings.Default.LastFolder) { ofdFile.InitialDirectory = Properties.Settings.Default.StandardFolder; }
       } // if(path != "")
       if(ofdFile.ShowDialog(this) != DialogResult.OK) return;
 
@@ -316,6 +314,7 @@ namespace BChange {
       else {
         path = txtLoadFile.Text.Trim();
         if(path != "") { sfdFile.InitialDirectory = Path.GetDirectoryName(path); }
+        else if(Properties.Settings.Default.LastFolder) { sfdFile.InitialDirectory = Properties.Settings.Default.StandardFolder; }
       }
 
       if(sfdFile.ShowDialog(this) != DialogResult.OK) return;

@@ -133,11 +133,12 @@ namespace BChange
     static private string GetParam(string Item)
     {
       // This turns each real control character back into its escape tag for display in the list.
-      // The pairs are applied in table order, so the order of _tags affects the result.
-      StringBuilder NewItem = new StringBuilder(Item);
+      // The backslash is escaped first, so the backslashes of the tags written after it stay single.
+      StringBuilder NewItem = new StringBuilder(Item).Replace(@"\", @"\\");
 
       foreach (string[] Pair in _tags)
-        NewItem.Replace(Pair[0], Pair[1]);
+        if (Pair[0] != @"\")
+          NewItem.Replace(Pair[0], Pair[1]);
 
       return NewItem.ToString();
     }
