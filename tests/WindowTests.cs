@@ -112,6 +112,17 @@ namespace BChange.Tests
     }
 
     [Fact]
+    public void HelpFileLiesBesideTheProgramAsCompiledHelp()
+    {
+      // menHelpindex_Click opens Path.ChangeExtension(Application.ExecutablePath, ".chm"); the
+      // executable here is the test host, so the path is taken from BChange.exe itself.
+      string help = File.ReadAllText(Path.ChangeExtension(new Uri(typeof(FN).Assembly.CodeBase).LocalPath, ".chm"), System.Text.Encoding.GetEncoding(28591));
+
+      Assert.StartsWith("ITSF", help);
+      Assert.Contains("/BChange.htm", help);
+    }
+
+    [Fact]
     public void MoveDownSwapsTheSelectedRuleWithTheNextOne()
     {
       AddRule("A", "");
