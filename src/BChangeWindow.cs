@@ -166,10 +166,11 @@ namespace BChange {
     } // SpecialSymbol_Click(object, EventArgs) - 
 
     private void tsbCharacters_Click(object sender, EventArgs e) {
+      // Das Feld wird vor dem Dialog bestimmt; unter Mono kehrt der Fokus erst nach ShowDialog zurück.
+      System.Windows.Forms.TextBox txt = FN.SelectedTextBox;
       CharMapDialog dlg = new CharMapDialog();
       if(dlg.ShowDialog(this) != DialogResult.OK) return;
  
-      System.Windows.Forms.TextBox txt = FN.SelectedTextBox;
       if(txt != null) {
         txt.SelectedText = dlg.txtSelection.Text;
         FN.SetModified();
@@ -194,9 +195,10 @@ namespace BChange {
       // Altes Element entfernen
       oldItem.Remove();
 
-      newItem.Selected = true;
+      // Erst fokussieren, dann markieren: lsvParam_SelectedIndexChanged lädt das fokussierte Element.
       newItem.Focused = true;
       lsvParam.FocusedItem = newItem;
+      newItem.Selected = true;
       FN.SetModified();
     } // tsbUp_Click(object, EventArgs) - 
 
@@ -217,9 +219,10 @@ namespace BChange {
       // Altes Element entfernen
       oldItem.Remove();
 
-      newItem.Selected = true;
+      // Erst fokussieren, dann markieren: lsvParam_SelectedIndexChanged lädt das fokussierte Element.
       newItem.Focused = true;
       lsvParam.FocusedItem = newItem;
+      newItem.Selected = true;
       FN.SetModified();
     } // tsbDown_Click(object, EventArgs) - 
 
@@ -246,7 +249,8 @@ namespace BChange {
     } // txtReplace_TextChanged(object, EventArgs)
 
     private void Param_Enter(object sender, System.EventArgs e) {
-      FN.SetMenu();
+      // Mono löst Enter aus, bevor das Feld den Fokus hat; das Menü wird erst danach eingestellt.
+      BeginInvoke(new MethodInvoker(FN.SetMenu));
     } // Param_Enter(object, EventArgs) - 
 
     private void Radio_Changed(object sender, EventArgs e) {

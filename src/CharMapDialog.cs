@@ -216,12 +216,12 @@ namespace BChange
     {
       // First char shown is the first char of the top visible row.
       int tmpPos = vsbMain.Value * 20;
-      // BPanel passes the full client area as ClipRectangle, so these bounds are the panel size.
-      // 251 high, stepped by 25, gives 10 rows. 397 wide minus 20, stepped by 19, gives 20 columns
-      // and keeps the cells clear of the docked scrollbar.
-      for (int tmpTop = 0; tmpTop < e.ClipRectangle.Height - 1; tmpTop += 25)
+      // The grid has 10 rows of 25 and 20 columns of 19 pixels, as the mouse and key handlers
+      // count, and keeps clear of the docked scrollbar. A panel that the form's font scaling made
+      // larger keeps the grid at this size.
+      for (int tmpTop = 0; tmpTop < 10 * 25; tmpTop += 25)
       {
-        for (int tmpLeft = 0; tmpLeft < (e.ClipRectangle.Width - 20); tmpLeft += 19)
+        for (int tmpLeft = 0; tmpLeft < 20 * 19; tmpLeft += 19)
         {
           Rectangle tmpRect = new Rectangle(tmpLeft, tmpTop, 19, 25);
           // Cells past the end of the list are still framed but left empty.

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -9,85 +10,10 @@ using Xunit;
 namespace BChange.Tests
 {
   /// <summary>
-  /// The main window, shown under Xvfb as the program shows it.
+  /// The main window: start, the "?" menu, the rule list and the special characters.
   /// </summary>
-  public class WindowTests : IDisposable
+  public class WindowTests : WindowTest
   {
-    protected readonly BChangeWindow _window = new BChangeWindow();
-
-    public WindowTests()
-    {
-      _window.Show();
-      Application.DoEvents();
-    }
-
-    public void Dispose()
-    {
-      FN.MainForm = null;
-      _window.Dispose();
-    }
-
-    /// <summary>
-    /// Hands the next modal form with the given title to the action, which must close it.
-    /// </summary>
-    protected static void OnDialog(string title, Action<Form> action)
-    {
-      Timer timer = new Timer();
-      timer.Interval = 100;
-      timer.Tick += delegate
-      {
-        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
-        if (dialog != null)
-        {
-          timer.Dispose();
-          action(dialog);
-        }
-      };
-      timer.Start();
-    }
-
-    /// <summary>
-    /// Picks the file in the next file dialog, typed into its file name box as a user would.
-    /// </summary>
-    protected static void PickFile(string title, string button, string path)
-    {
-      OnDialog(title, dialog =>
-      {
-        dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-        dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-      });
-    }
-
-    private ToolStripMenuItem Menu(int index)
-    {
-      return (ToolStripMenuItem)_window.MainMenuStrip.Items[index];
-    }
-
-    private T Field<T>(string name)
-    {
-      return (T)typeof(BChangeWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_window);
-    }
-
-    private void AddRule(string find, string replace)
-    {
-      _window.menNewSequence.PerformClick();
-      _window.txtFind.Text = find;
-      _window.txtReplace.Text = replace;
-    }
-
-    private void Select(int index)
-    {
-      ListViewItem item = _window.lsvParam.Items[index];
-      item.Selected = true;
-      item.Focused = true;
-      _window.lsvParam.FocusedItem = item;
-    }
-
-    private string[] Column(int column)
-    {
-      return _window.lsvParam.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
-    }
-
     [Fact]
     public void StartShowsTheMainWindowWithItsMenus()
     {
@@ -119,7 +45,25 @@ namespace BChange.Tests
       string help = File.ReadAllText(Path.ChangeExtension(new Uri(typeof(FN).Assembly.CodeBase).LocalPath, ".chm"), System.Text.Encoding.GetEncoding(28591));
 
       Assert.StartsWith("ITSF", help);
-      Assert.Contains("/BChange.htm", help);
+      Assert.Contains("/BChange.html", help);
+    }
+
+    [Fact]
+    public void RulesAreAddedEditedFlaggedMovedUpAndDeleted()
+    {
+      AddRule("A", "a");
+      AddRule("B", "b");
+      _window.rbnIgnore.PerformClick();
+
+      Press(_window.tsbUp);
+      Assert.Equal(new[] { "B", "A" }, Column(1));
+      Assert.Equal(new[] { "b", "a" }, Column(2));
+      Assert.Equal(new[] { 1, 0 }, _window.lsvParam.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
+      Assert.Equal("B", _window.txtFind.Text);
+
+      OnDialog(Resources.MsgDelete, dialog => dialog.DialogResult = DialogResult.OK);
+      Press(_window.menDelete);
+      Assert.Equal(new[] { "A" }, Column(1));
     }
 
     [Fact]
@@ -130,57 +74,54 @@ namespace BChange.Tests
       AddRule("C", "");
       Select(1);
 
-      _window.tsbDown.PerformClick();
+      Press(_window.tsbDown);
 
       Assert.Equal(new[] { "A", "C", "B" }, Column(1));
       Assert.Equal(2, _window.lsvParam.SelectedIndices[0]);
+      Assert.Equal("B", _window.txtFind.Text);
     }
 
     [Fact]
-    public void EscapesStayAsTypedThroughOpenPreviewAndSave()
+    public void SymbolButtonsInsertTheirTagAtTheCaretOfTheFocusedBox()
     {
-      string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-      Directory.CreateDirectory(dir);
-      string[] tags = { @"\r", @"\n", @"\t", @"\\", @"\a", @"\b", @"\f", @"\v" };
-      string[] lines = tags.Select(t => string.Format("0|{0}|<{0}>", t)).ToArray();
-      string rules = Path.Combine(dir, "rules.bch");
-      File.WriteAllLines(rules, lines);
+      AddRule("ab", "");
+      Click(_window.txtReplace);
+      foreach (ToolStripButton button in new[] { _window.tsbCarrigeReturn, _window.tsbLineFeed, _window.tsbTabStop, _window.tsbBackslash })
+        Press(button);
+      Click(_window.txtFind);
+      _window.txtFind.Select(1, 0);
+      Press(_window.tsbTabStop);
 
-      PickFile("Open", "Open", rules);
-      _window.menOpen.PerformClick();
-      Assert.Equal(tags, Column(1));
-
-      _window.rtbInputFile.Text = "a\tb";
-      FN.Run();
-      Assert.Equal("a<\t>b", _window.rtbOutputFile.Text);
-
-      FN.SetModified();
-      _window.menSave.PerformClick();
-      Assert.Equal(lines, File.ReadAllLines(rules));
-      Directory.Delete(dir, true);
+      Assert.Equal(new[] { @"a\tb", @"\r\n\t\\" }, new[] { Column(1)[0], Column(2)[0] });
     }
 
     [Fact]
-    public void FileDialogsStartInTheDefaultFolderWhileBothBoxesAreEmpty()
+    public void CharacterMapPicksCharactersIntoTheFocusedBox()
     {
-      bool lastFolder = Settings.Default.LastFolder;
-      string standardFolder = Settings.Default.StandardFolder;
-      try
+      const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+      AddRule("", "");
+      Click(_window.txtFind);
+      Bitmap painted = null;
+      OnDialog("Zeichentabelle", dialog =>
       {
-        Settings.Default.StandardFolder = Path.GetTempPath();
-        Settings.Default.LastFolder = true;
-        OnDialog("Open", dialog => dialog.Close());
-        Field<Button>("btnLoadFile").PerformClick();
-        OnDialog("Save As", dialog => dialog.Close());
-        Field<Button>("btnSaveFile").PerformClick();
-        Assert.Equal(Path.GetTempPath(), Field<FileDialog>("ofdFile").InitialDirectory);
-        Assert.Equal(Path.GetTempPath(), Field<FileDialog>("sfdFile").InitialDirectory);
-      }
-      finally
-      {
-        Settings.Default.LastFolder = lastFolder;
-        Settings.Default.StandardFolder = standardFolder;
-      }
+        Control grid = dialog.Controls.OfType<BPanel>().Single();
+        painted = new Bitmap(grid.Width, grid.Height);
+        using (Graphics graphics = Graphics.FromImage(painted))
+          typeof(Control).GetMethod("OnPaint", flags).Invoke(grid, new object[] { new PaintEventArgs(graphics, grid.ClientRectangle) });
+
+        // A click on row 1, column 1 picks '5'; then Right, Up, Bild ab, Ende, Bild auf and Pos1.
+        typeof(Control).GetMethod("OnMouseClick", flags).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 19 + 5, 25 + 5, 0) });
+        foreach (Keys key in new[] { Keys.Return, Keys.Right, Keys.Return, Keys.Up, Keys.Return, Keys.PageDown, Keys.Return,
+                                     Keys.End, Keys.Return, Keys.PageUp, Keys.Return, Keys.Home, Keys.Return })
+          typeof(Control).GetMethod("OnKeyDown", flags).Invoke(grid, new object[] { new KeyEventArgs(key) });
+        dialog.AcceptButton.PerformClick();
+      });
+
+      Press(_window.tsbCharacters);
+
+      Assert.Equal("56\"\u00F8\uFB02\u0444 ", _window.txtFind.Text);
+      // The grid has the 20 columns that the click and the keys count with, however wide the panel.
+      Assert.NotEqual(SystemColors.WindowFrame.ToArgb(), painted.GetPixel(20 * 19 + 10, 0).ToArgb());
     }
   }
 }
