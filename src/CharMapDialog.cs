@@ -623,8 +623,7 @@ namespace BChange
       base.OnPaint(e);
       if (_Paint != null)
       {
-        // The dialog's grid drawing depends on this rectangle being the full client area and not
-        // only the damaged part.
+        // Handlers get the full client area, not only the damaged part.
         _Paint(this,
           new PaintEventArgs(e.Graphics, base.ClientRectangle));
       }

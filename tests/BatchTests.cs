@@ -57,6 +57,12 @@ namespace BChange.Tests
       Assert.Equal("Der Maus; bellt. Die Maus schläft.", File.ReadAllText(output));
       Assert.Empty(Application.OpenForms);
 
+      // Without the rule file or the input file the program ends without output.
+      File.Delete(output);
+      Main(Path.Combine(_dir, "missing.bch"), input, output);
+      Main(rules, Path.Combine(_dir, "missing.txt"), output);
+      Assert.False(File.Exists(output));
+
       string log = Path.ChangeExtension(Application.ExecutablePath, ".log");
       File.Delete(log);
       Main(rules, input, Path.Combine(_dir, "missing", "out.txt"));

@@ -1,8 +1,6 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BChange.Properties;
 using Xunit;
