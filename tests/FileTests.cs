@@ -16,7 +16,6 @@ namespace BChange.Tests
     public void FileDialogsStartInTheDefaultFolderWhileBothBoxesAreEmpty()
     {
       bool lastFolder = Settings.Default.LastFolder;
-      string standardFolder = Settings.Default.StandardFolder;
       try
       {
         Settings.Default.StandardFolder = Path.GetTempPath();
@@ -31,7 +30,6 @@ namespace BChange.Tests
       finally
       {
         Settings.Default.LastFolder = lastFolder;
-        Settings.Default.StandardFolder = standardFolder;
       }
     }
 
