@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace BChange
 {
@@ -148,14 +149,10 @@ namespace BChange
     /// </summary>
     static private string SetParam(string Item)
     {
-      // The reverse of GetParam: escape tags become real characters. The pairs are applied in
-      // table order, one pass per pair.
-      StringBuilder NewItem = new StringBuilder(Item);
-
-      foreach (string[] Pair in _tags)
-        NewItem.Replace(Pair[1], Pair[0]);
-
-      return NewItem.ToString();
+      // The reverse of GetParam: escape tags become real characters. The text is read once from
+      // left to right, so the second backslash of "\\" never starts another tag.
+      return Regex.Replace(Item, @"\\[rnt\\abfv]",
+                           Tag => Array.Find(_tags, Pair => Pair[1] == Tag.Value)[0]);
     }
     #endregion
     //......................................................................

@@ -83,6 +83,13 @@ namespace BChange.Tests
     }
 
     [Fact]
+    public void EachEscapeIsReadOnceFromLeftToRight()
+    {
+      // "\\" is one backslash, also before a letter that would make another escape.
+      Assert.Equal(@"Pfad D:\neu\x, drei\n", Apply(@"0|C:\\temp|D:\\neu" + "\n" + @"1|ZWEI|drei\\n", @"Pfad C:\temp\x, zwei"));
+    }
+
+    [Fact]
     public void MalformedRuleLinesAreSkipped()
     {
       Assert.Equal("b-c", Apply("Unsinn\n0|a\n\n0|a|b|c\n0||x\n0|a|b\n0|x|c\n", "a-x"));
