@@ -291,7 +291,7 @@ namespace BChange
             }
             break;
           case Keys.Up:
-            if (tmpIndex > 20)
+            if (tmpIndex >= 20)
             {
               if (vsbMain.Value * 20 > tmpIndex - 20)
               {
@@ -301,7 +301,7 @@ namespace BChange
             }
             break;
           case Keys.Down:
-            if (tmpIndex < tmpMaxIndex - 20)
+            if (tmpIndex <= tmpMaxIndex - 20)
             {
               if (vsbMain.Value * 20 + 200 <= tmpIndex + 20)
               {

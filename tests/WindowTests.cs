@@ -95,33 +95,63 @@ namespace BChange.Tests
       Assert.Equal(new[] { @"a\tb", @"\r\n\t\\" }, new[] { Column(1)[0], Column(2)[0] });
     }
 
+    /// <summary>
+    /// Opens the character map from the focused find box and hands its grid to the action.
+    /// </summary>
+    private void PickCharacters(Action<Control> action)
+    {
+      AddRule("", "");
+      Click(_window.txtFind);
+      OnDialog("Zeichentabelle", dialog =>
+      {
+        action(dialog.Controls.OfType<BPanel>().Single());
+        dialog.AcceptButton.PerformClick();
+      });
+      Press(_window.tsbCharacters);
+    }
+
+    private static void Raise(Control grid, string method, EventArgs args)
+    {
+      typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { args });
+    }
+
+    /// <summary>
+    /// Clicks the character at the row and column, then presses the keys.
+    /// </summary>
+    private static void ClickAndPress(Control grid, int row, int column, params Keys[] keys)
+    {
+      Raise(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, column * 19 + 5, row * 25 + 5, 0));
+      foreach (Keys key in keys)
+        Raise(grid, "OnKeyDown", new KeyEventArgs(key));
+    }
+
     [Fact]
     public void CharacterMapPicksCharactersIntoTheFocusedBox()
     {
-      const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-      AddRule("", "");
-      Click(_window.txtFind);
       Bitmap painted = null;
-      OnDialog("Zeichentabelle", dialog =>
+      PickCharacters(grid =>
       {
-        Control grid = dialog.Controls.OfType<BPanel>().Single();
         painted = new Bitmap(grid.Width, grid.Height);
         using (Graphics graphics = Graphics.FromImage(painted))
-          typeof(Control).GetMethod("OnPaint", flags).Invoke(grid, new object[] { new PaintEventArgs(graphics, grid.ClientRectangle) });
+          Raise(grid, "OnPaint", new PaintEventArgs(graphics, grid.ClientRectangle));
 
         // A click on row 1, column 1 picks '5'; then Right, Up, Bild ab, Ende, Bild auf and Pos1.
-        typeof(Control).GetMethod("OnMouseClick", flags).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 19 + 5, 25 + 5, 0) });
-        foreach (Keys key in new[] { Keys.Return, Keys.Right, Keys.Return, Keys.Up, Keys.Return, Keys.PageDown, Keys.Return,
-                                     Keys.End, Keys.Return, Keys.PageUp, Keys.Return, Keys.Home, Keys.Return })
-          typeof(Control).GetMethod("OnKeyDown", flags).Invoke(grid, new object[] { new KeyEventArgs(key) });
-        dialog.AcceptButton.PerformClick();
+        ClickAndPress(grid, 1, 1, Keys.Return, Keys.Right, Keys.Return, Keys.Up, Keys.Return, Keys.PageDown, Keys.Return,
+                      Keys.End, Keys.Return, Keys.PageUp, Keys.Return, Keys.Home, Keys.Return);
       });
-
-      Press(_window.tsbCharacters);
 
       Assert.Equal("56\"\u00F8\uFB02\u0444 ", _window.txtFind.Text);
       // The grid has the 20 columns that the click and the keys count with, however wide the panel.
       Assert.NotEqual(SystemColors.WindowFrame.ToArgb(), painted.GetPixel(20 * 19 + 10, 0).ToArgb());
+    }
+
+    [Fact]
+    public void CharacterMapArrowKeysReachTheFirstAndTheLastCharacter()
+    {
+      // '4' opens row 1, so Up goes to the first character; Down goes from 20 before the end to the last.
+      PickCharacters(grid => ClickAndPress(grid, 1, 0, Keys.Up, Keys.Return, Keys.End, Keys.Up, Keys.Down, Keys.Return));
+
+      Assert.Equal(" \uFB02", _window.txtFind.Text);
     }
   }
 }
