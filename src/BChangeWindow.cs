@@ -57,6 +57,7 @@ namespace BChange {
         txtFind.Text = "";
         txtReplace.Text = "";
         lsvParam.Items.Clear();
+        FN.SetFileName(null);
         FN.SetMenu();
         FN.Run();
       } // if(FN.SaveFirst()) 

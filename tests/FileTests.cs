@@ -130,6 +130,25 @@ namespace BChange.Tests
     }
 
     [Fact]
+    public void NeuLeavesTheRulesUnnamedSoSpeichernAsksForAName()
+    {
+      string rules = TempFile("alt.bch", "0|a|b");
+      FN.Load(_window.lsvParam, rules);
+      AddRule("c", "d");
+
+      OnDialog("BChange", dialog => dialog.DialogResult = DialogResult.No);
+      Press(_window.menNew);
+      Assert.Equal("BChange - " + Resources.TxtUnknown, _window.Text);
+
+      AddRule("x", "y");
+      bool asked = false;
+      OnDialog("Save As", dialog => { asked = true; dialog.Close(); });
+      Press(_window.menSave);
+      Assert.True(asked);
+      Assert.Equal(new[] { "0|a|b" }, File.ReadAllLines(rules));
+    }
+
+    [Fact]
     public void SpeichernAsksFirstWhenARuleHasNoFindText()
     {
       string rules = Path.Combine(_dir, "Regeln.bch");
