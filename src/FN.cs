@@ -326,11 +326,10 @@ namespace BChange
     /// </summary>
     static internal bool GetParams()
     {
-      // An empty list leaves _params unchanged, so Run would then use the rules from the last load
-      // or run.
+      // The rules are rebuilt from the list each time, so an empty list leaves no rules.
+      _params.Clear();
       if (MainForm.lsvParam.Items.Count != 0)
       {
-        _params.Clear();
         foreach (ListViewItem Item in MainForm.lsvParam.Items)
           _params.Add(new ParamItem(Item));
         return true;

@@ -67,6 +67,18 @@ namespace BChange.Tests
     }
 
     [Fact]
+    public void PreviewShowsTheInputUnchangedWhenTheLastRuleIsDeleted()
+    {
+      _window.rtbInputFile.Text = "Der Hund";
+      AddRule("Hund", "Katze");
+      Assert.Equal("Der Katze", _window.rtbOutputFile.Text);
+
+      OnDialog(Resources.MsgDelete, dialog => dialog.DialogResult = DialogResult.OK);
+      Press(_window.menDelete);
+      Assert.Equal("Der Hund", _window.rtbOutputFile.Text);
+    }
+
+    [Fact]
     public void MoveDownSwapsTheSelectedRuleWithTheNextOne()
     {
       AddRule("A", "");
