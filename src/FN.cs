@@ -216,11 +216,11 @@ namespace BChange
       {
         if (MainForm.lsvParam.Items[i].SubItems[1].Text == "")
         {
-          // The message gets the zero-based row index. Answering No stops the scan and returns
-          // true; answering Yes returns false at once.
+          // The message names the row as the list shows it, counted from 1. Answering No stops the
+          // scan and returns true; answering Yes returns false at once.
           if (MessageBox.Show(
              MainForm,
-             string.Format(Resources.MsgLineEmpty, i),
+             string.Format(Resources.MsgLineEmpty, i + 1),
              "BChange",
              MessageBoxButtons.YesNo,
              MessageBoxIcon.Warning,

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BChange.Properties;
 using Xunit;
@@ -162,6 +163,24 @@ namespace BChange.Tests
       PickFile("Save As", "Save", rules);
       Press(_window.menSave);
       Assert.Equal(new[] { "0||x" }, File.ReadAllLines(rules));
+    }
+
+    [Fact]
+    public void EmptyFindQuestionNamesTheRowAsTheListCountsIt()
+    {
+      AddRule("Ende", "Schluss");
+      AddRule("", "x");
+      string text = null;
+      // Mono's message box keeps its text in this field.
+      OnDialog("BChange", dialog =>
+      {
+        text = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+        dialog.DialogResult = DialogResult.Yes;
+      });
+
+      Press(_window.menSave);
+
+      Assert.Equal(string.Format(Resources.MsgLineEmpty, 2), text);
     }
 
     [Fact]
