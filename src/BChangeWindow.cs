@@ -105,14 +105,14 @@ namespace BChange {
       // Abbruch wenn keine Parameterzeilen
       if(lsvParam.Items.Count == 0 || lsvParam.SelectedIndices.Count == 0) return;
 
-      // The dialog offers only an OK button, so closing it any other way skips the delete.
-      if(MessageBox.Show(this, Properties.Resources.MsgLineDelete, Properties.Resources.MsgDelete, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK) {
+      // Cancel, or closing the question, skips the delete.
+      if(MessageBox.Show(this, Properties.Resources.MsgLineDelete, Properties.Resources.MsgDelete, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
         // The focused item is removed, not the selected one; with MultiSelect off these are
         // expected to be the same row.
         lsvParam.FocusedItem.Remove();
         FN.SetModified();
         FN.Run();
-      } // if(MessageBox.Show(this, Properties.Resources.MsgLineDelete, Properties.Resources.MsgDelete, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK) 
+      } // if(MessageBox.Show(this, Properties.Resources.MsgLineDelete, Properties.Resources.MsgDelete, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) 
     } // menDelete_Click(object, EventArgs) - 
 
     private void menRun_Click(object sender, EventArgs e) {

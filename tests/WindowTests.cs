@@ -61,6 +61,11 @@ namespace BChange.Tests
       Assert.Equal(new[] { 1, 0 }, _window.lsvParam.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
       Assert.Equal("B", _window.txtFind.Text);
 
+      // The question's last button declines it.
+      OnDialog(Resources.MsgDelete, dialog => dialog.Controls.OfType<Button>().Last().PerformClick());
+      Press(_window.menDelete);
+      Assert.Equal(new[] { "B", "A" }, Column(1));
+
       OnDialog(Resources.MsgDelete, dialog => dialog.DialogResult = DialogResult.OK);
       Press(_window.menDelete);
       Assert.Equal(new[] { "A" }, Column(1));
