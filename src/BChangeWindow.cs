@@ -230,7 +230,7 @@ namespace BChange {
     private void txtFind_TextChanged(object sender, EventArgs e) {
       if(lsvParam.SelectedIndices.Count != 0) {
         ListViewItem lvi = lsvParam.FocusedItem;
-        if(lvi != null) {
+        if(lvi != null && lvi.SubItems[1].Text != txtFind.Text) {
           lvi.SubItems[1].Text = txtFind.Text;
           FN.SetModified();
           FN.Run();
@@ -241,7 +241,7 @@ namespace BChange {
     private void txtReplace_TextChanged(object sender, EventArgs e) {
       if(lsvParam.SelectedIndices.Count != 0) {
         ListViewItem lvi = lsvParam.FocusedItem;
-        if(lvi != null) {
+        if(lvi != null && lvi.SubItems[2].Text != txtReplace.Text) {
           lvi.SubItems[2].Text = txtReplace.Text;
           FN.SetModified();
           FN.Run();
@@ -257,7 +257,7 @@ namespace BChange {
     private void Radio_Changed(object sender, EventArgs e) {
       if(lsvParam.SelectedIndices.Count != 0) {
         ListViewItem lvi = lsvParam.FocusedItem;
-        if(lvi != null) {
+        if(lvi != null && lvi.ImageIndex != (rbnNotice.Checked ? 0 : 1)) {
           // Image index 0 marks a case-sensitive row and 1 a case-insensitive one; the list view's
           // image list keys these two pictures in that order.
           lvi.ImageIndex = rbnNotice.Checked ? 0 : 1;
@@ -274,11 +274,11 @@ namespace BChange {
         ListViewItem lvi = lsvParam.FocusedItem;
         if(lvi != null) {
           // Both radio buttons are set from the image index; each change raises Radio_Changed,
-          // which writes the value back to this same row and marks the list modified.
+          // which finds the row unchanged and leaves the list unmodified.
           rbnNotice.Checked = lvi.ImageIndex == 0;
           rbnIgnore.Checked = lvi.ImageIndex == 1;
-          // Setting these texts raises the TextChanged handlers, which copy the text back to the
-          // row, mark the list modified and rerun the preview.
+          // Setting these texts raises the TextChanged handlers, which find the row's own texts and
+          // change nothing.
           txtFind.Text = lvi.SubItems[1].Text;
           txtReplace.Text = lvi.SubItems[2].Text;
           FN.SetMenu();
