@@ -184,17 +184,13 @@ namespace BChange
 
       try
       {
-        // With an empty list nothing is written and the file name is not changed, yet the call
-        // still returns true.
-        if (MainForm.lsvParam.Items.Count != 0)
-        {
-          using (StreamWriter file = new StreamWriter(fileName))
-            foreach (ListViewItem Item in MainForm.lsvParam.Items)
-              file.WriteLine("{0}|{1}|{2}", Item.ImageIndex, Item.SubItems[1].Text, Item.SubItems[2].Text);
+        // An empty list writes an empty file.
+        using (StreamWriter file = new StreamWriter(fileName))
+          foreach (ListViewItem Item in MainForm.lsvParam.Items)
+            file.WriteLine("{0}|{1}|{2}", Item.ImageIndex, Item.SubItems[1].Text, Item.SubItems[2].Text);
 
-          SetFileName(fileName);
-          _isModified = false;
-        }
+        SetFileName(fileName);
+        _isModified = false;
         return true;
       }
       catch (Exception Err)
