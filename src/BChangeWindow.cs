@@ -126,7 +126,7 @@ namespace BChange {
       if(txtLoadFile.TextLength == 0 || txtSaveFile.TextLength == 0 || FN.IsCurrentFileNameEmpty) return;
       if(sfdBatch.ShowDialog(this) != DialogResult.OK) return;
 
-      FN.CreateBach(sfdBatch.FileName);
+      FN.CreateBatch(sfdBatch.FileName);
     } // menCreateBatch_Click(object, EventArgs) - 
 
     private void menOptions_Click(object sender, EventArgs e) {
