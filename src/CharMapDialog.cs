@@ -243,9 +243,8 @@ namespace BChange
     /// <param name="e">Die zusätzlich für die Aufbereitung der Methode benötigten Parameter.</param>
     private void panMain_MouseClick(object sender, MouseEventArgs e)
     {
-      // Pixel to index: row = Y / 25 and column = X / 19, plus the scrolled rows. Integer division
-      // already truncates, so Convert.ToInt32 changes nothing.
-      SetNewChar(vsbMain.Value * 20 + Convert.ToInt32(e.Y / 25) * 20 + Convert.ToInt32(e.X / 19));
+      // Pixel to index: row = Y / 25 and column = X / 19, plus the scrolled rows.
+      SetNewChar(vsbMain.Value * 20 + (e.Y / 25) * 20 + (e.X / 19));
     }
 
     /// <summary>
